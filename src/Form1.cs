@@ -654,8 +654,8 @@ namespace SPGA_Calculator
 
         private void add_registry_info()
         {
-            // The block below runs only when the "Active" value is missing. Nothing shown here
-            // writes "Active", so the writes are attempted on each start.
+            // The block below runs only when the "Active" value is missing. It writes "Active"
+            // with the other values, so a later start leaves them, "First Run" included, as they are.
             string key_present = (string) Registry.GetValue("HKEY_LOCAL_MACHINE\\Software\\Sample Innovation Inc.\\CGPA-SGPA Calculator", "Active", null);
 
             if (key_present == null)
@@ -673,6 +673,7 @@ namespace SPGA_Calculator
                     Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\Sample Innovation Inc.\\CGPA-SGPA Calculator", "Homepage", "https://cgpasgpacalc.example/");
                     Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\Sample Innovation Inc.\\CGPA-SGPA Calculator", "Build time", "24 May 2013, 04:50:43 Hrs");
                     Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\Sample Innovation Inc.\\CGPA-SGPA Calculator", "First Run", ( System.DateTime.Now ).ToString());
+                    Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\Sample Innovation Inc.\\CGPA-SGPA Calculator", "Active", "Yes");
                 }
                 catch (Exception ex)
                 {
