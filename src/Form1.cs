@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
+using System.Globalization;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -300,7 +301,7 @@ namespace SPGA_Calculator
                 // so it pulls the average down. For example, "8" and "." give (8 + 0) / 2 = 4.
                 if (txtb_sem1.Text != ".")
                 {
-                    total_cgpa += double.Parse(txtb_sem1.Text);
+                    total_cgpa += double.Parse(txtb_sem1.Text, CultureInfo.InvariantCulture);
                 }
             }
 
@@ -309,7 +310,7 @@ namespace SPGA_Calculator
                 temp_sem += 1;
                 if (txtb_sem2.Text != ".")
                 {
-                    total_cgpa += double.Parse(txtb_sem2.Text);
+                    total_cgpa += double.Parse(txtb_sem2.Text, CultureInfo.InvariantCulture);
                 }
             }
 
@@ -318,7 +319,7 @@ namespace SPGA_Calculator
                 temp_sem += 1;
                 if (txtb_sem3.Text != ".")
                 {
-                    total_cgpa += double.Parse(txtb_sem3.Text);
+                    total_cgpa += double.Parse(txtb_sem3.Text, CultureInfo.InvariantCulture);
                 }
             }
 
@@ -327,7 +328,7 @@ namespace SPGA_Calculator
                 temp_sem += 1;
                 if (txtb_sem4.Text != ".")
                 {
-                    total_cgpa += double.Parse(txtb_sem4.Text);
+                    total_cgpa += double.Parse(txtb_sem4.Text, CultureInfo.InvariantCulture);
                 }
             }
 
@@ -336,7 +337,7 @@ namespace SPGA_Calculator
                 temp_sem += 1;
                 if (txtb_sem5.Text != ".")
                 {
-                    total_cgpa += double.Parse(txtb_sem5.Text);
+                    total_cgpa += double.Parse(txtb_sem5.Text, CultureInfo.InvariantCulture);
                 }
             }
 
@@ -345,7 +346,7 @@ namespace SPGA_Calculator
                 temp_sem += 1;
                 if (txtb_sem6.Text != ".")
                 {
-                    total_cgpa += double.Parse(txtb_sem6.Text);
+                    total_cgpa += double.Parse(txtb_sem6.Text, CultureInfo.InvariantCulture);
                 }
             }
 
@@ -354,7 +355,7 @@ namespace SPGA_Calculator
                 temp_sem += 1;
                 if (txtb_sem7.Text != ".")
                 {
-                    total_cgpa += double.Parse(txtb_sem7.Text);
+                    total_cgpa += double.Parse(txtb_sem7.Text, CultureInfo.InvariantCulture);
                 }
             }
 
@@ -363,7 +364,7 @@ namespace SPGA_Calculator
                 temp_sem += 1;
                 if (txtb_sem8.Text != ".")
                 {
-                    total_cgpa += double.Parse(txtb_sem8.Text);
+                    total_cgpa += double.Parse(txtb_sem8.Text, CultureInfo.InvariantCulture);
                 }
             }
 
@@ -372,7 +373,7 @@ namespace SPGA_Calculator
                 temp_sem += 1;
                 if (txtb_sem9.Text != ".")
                 {
-                    total_cgpa += double.Parse(txtb_sem9.Text);
+                    total_cgpa += double.Parse(txtb_sem9.Text, CultureInfo.InvariantCulture);
                 }
             }
 
@@ -381,7 +382,7 @@ namespace SPGA_Calculator
                 temp_sem += 1;
                 if (txtb_sem10.Text != ".")
                 {
-                    total_cgpa += double.Parse(txtb_sem10.Text);
+                    total_cgpa += double.Parse(txtb_sem10.Text, CultureInfo.InvariantCulture);
                 }
             }
 
