@@ -194,7 +194,7 @@ namespace SPGA_Calculator
                 {
                     // The key filter only lets digits in, and MaxLength is 3, so each value is at
                     // most 999. Ten rows times 999 times 10 points stays well inside int range.
-                    cp[0] = int.Parse(tb_cp1.Text.ToString());
+                    cp[0] = int.Parse(tb_cp1.Text);
                     temp_cp += cp[0];
                     // If no grade is chosen, the text is empty and maps to 0. The paper's credits
                     // still count toward temp_cp, so it lowers the result. For example, 4 credits
@@ -204,63 +204,63 @@ namespace SPGA_Calculator
 
                 if (tb_cp2.Text != "")
                 {
-                    cp[1] = int.Parse(tb_cp2.Text.ToString());
+                    cp[1] = int.Parse(tb_cp2.Text);
                     temp_cp += cp[1];
                     gp[1] = convert_grade_to_point(cb_go2.Text);
                 }
 
                 if (tb_cp3.Text != "")
                 {
-                    cp[2] = int.Parse(tb_cp3.Text.ToString());
+                    cp[2] = int.Parse(tb_cp3.Text);
                     temp_cp += cp[2];
                     gp[2] = convert_grade_to_point(cb_go3.Text);
                 }
 
                 if(tb_cp4.Text != "")
                 {
-                    cp[3] = int.Parse(tb_cp4.Text.ToString());
+                    cp[3] = int.Parse(tb_cp4.Text);
                     temp_cp += cp[3];
                     gp[3] = convert_grade_to_point(cb_go4.Text);
                 }
 
                 if(tb_cp5.Text != "")
                 {
-                    cp[4] = int.Parse(tb_cp5.Text.ToString());
+                    cp[4] = int.Parse(tb_cp5.Text);
                     temp_cp += cp[4];
                     gp[4] = convert_grade_to_point(cb_go5.Text);
                 }
 
                 if (tb_cp6.Text != "")
                 {
-                    cp[5] = int.Parse(tb_cp6.Text.ToString());
+                    cp[5] = int.Parse(tb_cp6.Text);
                     temp_cp += cp[5];
                     gp[5] = convert_grade_to_point(cb_go6.Text);
                 }
 
                 if (tb_cp7.Text != "")
                 {
-                    cp[6] = int.Parse(tb_cp7.Text.ToString());
+                    cp[6] = int.Parse(tb_cp7.Text);
                     temp_cp += cp[6];
                     gp[6] = convert_grade_to_point(cb_go7.Text);
                 }
 
                 if (tb_cp8.Text != "")
                 {
-                    cp[7] = int.Parse(tb_cp8.Text.ToString());
+                    cp[7] = int.Parse(tb_cp8.Text);
                     temp_cp += cp[7];
                     gp[7] = convert_grade_to_point(cb_go8.Text);
                 }
 
                 if(tb_cp9.Text != "")
                 {
-                    cp[8] = int.Parse(tb_cp9.Text.ToString());
+                    cp[8] = int.Parse(tb_cp9.Text);
                     temp_cp += cp[8];
                     gp[8] = convert_grade_to_point(cb_go9.Text);
                 }
 
                 if(tb_cp10.Text != "")
                 {
-                    cp[9] = int.Parse(tb_cp10.Text.ToString());
+                    cp[9] = int.Parse(tb_cp10.Text);
                     temp_cp += cp[9];
                     gp[9] = convert_grade_to_point(cb_go10.Text);
                 }
@@ -673,7 +673,7 @@ namespace SPGA_Calculator
                     Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\Sample Innovation Inc.\\CGPA-SGPA Calculator", "E-mail", "developer@mail.example / developer.alt@mail.example");
                     Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\Sample Innovation Inc.\\CGPA-SGPA Calculator", "Homepage", "https://cgpasgpacalc.example/");
                     Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\Sample Innovation Inc.\\CGPA-SGPA Calculator", "Build time", "24 May 2013, 04:50:43 Hrs");
-                    Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\Sample Innovation Inc.\\CGPA-SGPA Calculator", "First Run", ( System.DateTime.Now ).ToString());
+                    Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\Sample Innovation Inc.\\CGPA-SGPA Calculator", "First Run", DateTime.Now.ToString());
                     Registry.SetValue("HKEY_LOCAL_MACHINE\\Software\\Sample Innovation Inc.\\CGPA-SGPA Calculator", "Active", "Yes");
                 }
                 catch (Exception ex)
