@@ -702,7 +702,6 @@ namespace SPGA_Calculator
         private void txtbox_in_cgpaNsgpa_tab(object sender, KeyPressEventArgs e)
         {
             Int32 decimal_status;
-            string decimal_string;
 
             TextBox sender_tb = (TextBox)sender;
             switch (sender_tb.Name)
@@ -739,64 +738,54 @@ namespace SPGA_Calculator
                     break;
 
                 case "txtb_sem1":
-                    decimal_string = txtb_sem1.Text;
                     // IndexOf returns -1 when the text has no '.', which validate_mark_fields
                     // reads as "a decimal point is still allowed".
-                    decimal_status = decimal_string.IndexOf(".");
+                    decimal_status = txtb_sem1.Text.IndexOf(".");
                     validate_mark_fields(e, decimal_status);
                     break;
 
                 case "txtb_sem2":
-                    decimal_string = txtb_sem2.Text;
-                    decimal_status = decimal_string.IndexOf(".");
+                    decimal_status = txtb_sem2.Text.IndexOf(".");
                     validate_mark_fields(e, decimal_status);
                     break;
 
                 case "txtb_sem3":
-                    decimal_string = txtb_sem3.Text;
-                    decimal_status = decimal_string.IndexOf(".");
+                    decimal_status = txtb_sem3.Text.IndexOf(".");
                     validate_mark_fields(e, decimal_status);
                     break;
 
                 case "txtb_sem4":
-                    decimal_string = txtb_sem4.Text;
-                    decimal_status = decimal_string.IndexOf(".");
+                    decimal_status = txtb_sem4.Text.IndexOf(".");
                     validate_mark_fields(e, decimal_status);
                     break;
 
                 case "txtb_sem5":
-                    decimal_string = txtb_sem5.Text;
-                    decimal_status = decimal_string.IndexOf(".");
+                    decimal_status = txtb_sem5.Text.IndexOf(".");
                     validate_mark_fields(e, decimal_status);
                     break;
 
                 case "txtb_sem6":
-                    decimal_string = txtb_sem6.Text;
-                    decimal_status = decimal_string.IndexOf(".");
+                    decimal_status = txtb_sem6.Text.IndexOf(".");
                     validate_mark_fields(e, decimal_status);
                     break;
 
                 case "txtb_sem7":
-                    decimal_string = txtb_sem7.Text;
-                    decimal_status = decimal_string.IndexOf(".");
+                    decimal_status = txtb_sem7.Text.IndexOf(".");
                     validate_mark_fields(e, decimal_status);
                     break;
 
                 case "txtb_sem8":
-                    decimal_string = txtb_sem8.Text;
-                    decimal_status = decimal_string.IndexOf(".");
+                    decimal_status = txtb_sem8.Text.IndexOf(".");
                     validate_mark_fields(e, decimal_status);
                     break;
 
                 case "txtb_sem9":
-                    decimal_string = txtb_sem9.Text;
-                    decimal_status = decimal_string.IndexOf(".");
+                    decimal_status = txtb_sem9.Text.IndexOf(".");
                     validate_mark_fields(e, decimal_status);
                     break;
 
                 case "txtb_sem10":
-                    decimal_string = txtb_sem10.Text;
-                    decimal_status = decimal_string.IndexOf(".");
+                    decimal_status = txtb_sem10.Text.IndexOf(".");
                     validate_mark_fields(e, decimal_status);
                     break;
             }
