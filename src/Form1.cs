@@ -120,9 +120,9 @@ namespace SPGA_Calculator
         {
             // Only digits, '.', Backspace and Enter get through; any other key is swallowed by
             // replacing it with a zero character, so the box never receives it.
-            if( ( e.KeyChar >= '0' && e.KeyChar <= '9' ) || ( e.KeyChar == 46 || e.KeyChar == (char)Keys.Back || e.KeyChar == (char) Keys.Enter ) )
+            if( ( e.KeyChar >= '0' && e.KeyChar <= '9' ) || ( e.KeyChar == '.' || e.KeyChar == (char)Keys.Back || e.KeyChar == (char) Keys.Enter ) )
             {
-                if (e.KeyChar == (char)46)
+                if (e.KeyChar == '.')
                 {
                     // decimal_status is the IndexOf result for the current text, so any value of 0
                     // or more means a '.' is already present and a second one is rejected. -1
